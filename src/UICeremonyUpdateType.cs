@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public enum UICeremonyUpdateType
+{
+    /// <summary>
+    /// Each value selects which property a ceremony step animates.
+    /// </summary>
+    SCALE,
+    MOVE,
+    COLOUR,
+}
