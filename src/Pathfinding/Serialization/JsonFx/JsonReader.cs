@@ -133,9 +133,14 @@ namespace Pathfinding.Serialization.JsonFx
 			object value = Activator.CreateInstance(type);
 			IDictionary dictionary = value as IDictionary;
 			Type valueType = dictionary != null && type.IsGenericType ? type.GetGenericArguments()[1] : typeof(object);
-			JsonToken next = this.Next("a name or '}'");
-			while (next != JsonToken.ObjectEnd)
+			if (this.Peek("a name or '}'") == JsonToken.ObjectEnd)
 			{
+				this.peeked = false;
+				return value;
+			}
+			do
+			{
+				JsonToken next = this.Next("a name");
 				if (next != JsonToken.String && next != JsonToken.UnquotedName)
 				{
 					throw this.Error("a name", this.start);
@@ -159,15 +164,11 @@ namespace Pathfinding.Serialization.JsonFx
 					// a name the type lacks is skipped
 					this.Deserialize();
 				}
-				next = this.Next("',' or '}'");
-				if (next == JsonToken.ValueDelim)
-				{
-					next = this.Next("a name");
-				}
-				else if (next != JsonToken.ObjectEnd)
-				{
-					throw this.Error("',' or '}'", this.start);
-				}
+			}
+			while (this.Next("',' or '}'") == JsonToken.ValueDelim);
+			if (this.token != JsonToken.ObjectEnd)
+			{
+				throw this.Error("',' or '}'", this.start);
 			}
 			return value;
 		}

@@ -69,10 +69,10 @@ namespace Pathfinding.Serialization.JsonFx
 				// the invariant culture writes NaN, Infinity and -Infinity as those words
 				this.output.Write(((IFormattable)value).ToString(null, CultureInfo.InvariantCulture));
 			}
-			else if (value is IDictionary)
+			else if (value is IDictionary dictionary)
 			{
-				this.WriteObject(((IDictionary)value).Cast<DictionaryEntry>().Select(entry =>
-					new KeyValuePair<string, object>(Convert.ToString(entry.Key, CultureInfo.InvariantCulture), entry.Value)));
+				this.WriteObject(dictionary.Keys.Cast<object>().Select(key =>
+					new KeyValuePair<string, object>(Convert.ToString(key, CultureInfo.InvariantCulture), dictionary[key])));
 			}
 			else if (value is IEnumerable)
 			{
