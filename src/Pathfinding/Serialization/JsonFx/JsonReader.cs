@@ -325,10 +325,11 @@ namespace Pathfinding.Serialization.JsonFx
 							c = 0;
 							for (int i = 0; i < 4; i++)
 							{
+								int at = this.position;
 								char digit = (char)this.Read();
 								if (!Uri.IsHexDigit(digit))
 								{
-									throw this.Error("a hex digit", this.position - 1);
+									throw this.Error("a hex digit", at);
 								}
 								c = c * 16 + Uri.FromHex(digit);
 							}
