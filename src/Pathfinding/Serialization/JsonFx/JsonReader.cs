@@ -288,8 +288,7 @@ namespace Pathfinding.Serialization.JsonFx
 			{
 				return JsonToken.UnquotedName;
 			}
-			double number;
-			if (!double.TryParse(this.text, NumberStyles.Float, CultureInfo.InvariantCulture, out number))
+			if (!double.TryParse(this.text, NumberStyles.Float, CultureInfo.InvariantCulture, out _))
 			{
 				throw this.Error("a number", this.start);
 			}

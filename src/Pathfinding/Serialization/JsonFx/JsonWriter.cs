@@ -48,9 +48,9 @@ namespace Pathfinding.Serialization.JsonFx
 			{
 				writeDelegate(value);
 			}
-			else if (value is IJsonSerializable)
+			else if (value is IJsonSerializable serializable)
 			{
-				((IJsonSerializable)value).WriteJson(this);
+				serializable.WriteJson(this);
 			}
 			else if (value is Enum)
 			{
@@ -74,11 +74,11 @@ namespace Pathfinding.Serialization.JsonFx
 				this.WriteObject(dictionary.Keys.Cast<object>().Select(key =>
 					new KeyValuePair<string, object>(Convert.ToString(key, CultureInfo.InvariantCulture), dictionary[key])));
 			}
-			else if (value is IEnumerable)
+			else if (value is IEnumerable enumerable)
 			{
 				this.output.Write('[');
 				string delim = "";
-				foreach (object item in (IEnumerable)value)
+				foreach (object item in enumerable)
 				{
 					this.output.Write(delim);
 					this.Write(item);
